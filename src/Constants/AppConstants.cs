@@ -1,0 +1,28 @@
+namespace GALREVAN.Framework.Constants.Constants;
+
+using System;
+
+public class AppConstants
+{
+    /// <summary>
+    /// Parsed anew on every read, so each access returns an equal value rather than a shared cached
+    /// instance.
+    /// </summary>
+    public static Guid RootAppId { get { return Guid.Parse("53000000-0000-0000-0000-000000000000"); } }
+
+    /// <summary>
+    /// Mutable static field, not a const, so it can be reassigned at runtime and every reader sees
+    /// the change.
+    /// </summary>
+    public static string EnvironmentName = "production";
+
+    //
+    // Summary:
+    //     Default value for Microsoft.AspNetCore.Authentication.AuthenticationOptions.DefaultAuthenticateScheme.
+    public const string DefaultAuthenticateScheme = "S-ERP Scheme";
+
+    //
+    // Summary:
+    //     Default value for Microsoft.AspNetCore.Authentication.AuthenticationOptions.DefaultChallengeScheme.
+    public const string DefaultChallengeScheme = "S-ERP Scheme";
+}
