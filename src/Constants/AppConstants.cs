@@ -16,13 +16,13 @@ public class AppConstants
     /// </summary>
     public static string EnvironmentName = "production";
 
-    //
-    // Summary:
-    //     Default value for Microsoft.AspNetCore.Authentication.AuthenticationOptions.DefaultAuthenticateScheme.
+    /// <summary>
+    /// Default value for Microsoft.AspNetCore.Authentication.AuthenticationOptions.DefaultAuthenticateScheme.
+    /// </summary>
     public const string DefaultAuthenticateScheme = "S-ERP Scheme";
 
-    //
-    // Summary:
-    //     Default value for Microsoft.AspNetCore.Authentication.AuthenticationOptions.DefaultChallengeScheme.
+    /// <summary>
+    /// Default value for Microsoft.AspNetCore.Authentication.AuthenticationOptions.DefaultChallengeScheme.
+    /// </summary>
     public const string DefaultChallengeScheme = "S-ERP Scheme";
 }
